@@ -1,0 +1,8 @@
+using System.Windows;
+
+namespace gShopEditor
+{
+    public partial class App : Application
+    {
+    }
+}
