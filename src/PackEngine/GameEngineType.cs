@@ -1,0 +1,11 @@
+namespace gShopEditor.PackEngine
+{
+	public enum GameEngineType
+	{
+		RWPD,
+		FW,
+		ESO,
+		PW,
+		JD
+	}
+}
