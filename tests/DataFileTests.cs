@@ -28,9 +28,10 @@ namespace gShopEditor.Tests
 		}
 
 		[Fact]
-		public void ReadFixedStringOfFieldStartingWithZeroIsEmpty()
+		public void ReadFixedStringIsEmptyOnlyWhenTheFirstCharacterIsNul()
 		{
-			Assert.Equal("", Reader(0, (byte)'A', 0, 0).ReadFixedString(4));
+			Assert.Equal("", Reader(0, 0, (byte)'A', 0).ReadFixedString(4));
+			Assert.Equal("\u4E00", Reader(0, 0x4E, 0, 0).ReadFixedString(4));
 		}
 
 		[Fact]

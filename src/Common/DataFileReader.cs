@@ -21,7 +21,7 @@ namespace gShopEditor.Common
             // Always consumes all size bytes, so the next read starts at the following field
             // whatever the text length.
             byte[] buf = ReadBytes(size);
-            if (buf[0] == 0)
+            if (encoding.GetString(buf)[0] == 0)
                 return "";     // empty string
 
             byte[] utf8 =
