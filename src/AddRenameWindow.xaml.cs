@@ -17,11 +17,11 @@ namespace gShopEditor
 			// Value starts as initValue, so OK without any edit hands back the original text.
 			Value = TxtValue.MaskedText = initValue;
 			TxtValue.KeyUp += TxtValueOnKeyUp;
-			TxtValue.ValueChanged += TxtValueOnTextChanged;
+			TxtValue.ValueChanged += TxtValueOnValueChanged;
 			TxtValue.Focus();
 		}
 
-		void TxtValueOnTextChanged(object sender, Telerik.Windows.RadRoutedEventArgs e)
+		void TxtValueOnValueChanged(object sender, Telerik.Windows.RadRoutedEventArgs e)
 		{
 			// An emptied control yields "" rather than null for callers.
 			Value = TxtValue.Value == null ? "" : TxtValue.Value.ToString();
@@ -37,12 +37,12 @@ namespace gShopEditor
 				Cancel();
 		}
 
-		private void OkLick(object sender, RoutedEventArgs e)
+		private void OkClick(object sender, RoutedEventArgs e)
 		{
 			OK();
 		}
 
-		private void CancelLick(object sender, RoutedEventArgs e)
+		private void CancelClick(object sender, RoutedEventArgs e)
 		{
 			Cancel();
 		}
