@@ -1,7 +1,6 @@
 using System;
 using System.Text;
 using System.IO;
-using System.Linq;
 
 namespace gShopEditor.Common
 {
@@ -25,15 +24,14 @@ namespace gShopEditor.Common
                 return "";     // empty string
 
             byte[] utf8 =
-                Encoding.Convert(encoding, Encoding.UTF8, buf).ToArray(); // to UTF8
+                Encoding.Convert(encoding, Encoding.UTF8, buf); // to UTF8
 
             var str = Encoding.UTF8.GetString(utf8);
-            var b = str.ToCharArray();
             int len = 0;
 
             // Fields are NUL-padded, so keep only characters before the first NUL; eight UTF-16
             // bytes holding "AB" then zeros give "AB".
-            foreach (var t in b)
+            foreach (var t in str)
             {
                 if (t == 0)
                 {
@@ -41,8 +39,7 @@ namespace gShopEditor.Common
                 }
                 len++;
             }
-            str = str.Substring(0, len);
-            return str;         // return string
+            return str.Substring(0, len);
         }
 
         public string ReadFixedString(int size)
