@@ -32,8 +32,6 @@ namespace gShopEditor.Common
 
 		public void WriteFixedString(string value, int size)
 		{
-			value = value ?? "";
-
 			WriteFixedString(value, size, Encoding.Unicode);
 		}
 	}
